@@ -1,0 +1,16 @@
+namespace TaxCalculator2.Models
+{
+	public class DeductionUnderSection80Info
+	{
+		public decimal Deduction80D { get; set; }
+		public decimal Deduction80DD { get; set; }
+		public decimal Deduction80DDB { get; set; }
+		public decimal Deduction80E { get; set; }
+		public decimal Deduction80EEA { get; set; }
+		public decimal Deduction80EEB { get; set; }
+		public decimal Deduction80TTA { get; set; }
+		public decimal Deduction80TTB { get; set; }
+		public decimal Deduction80U { get; set; }
+		public decimal Deduction80G { get; set; }
+    }
+}
