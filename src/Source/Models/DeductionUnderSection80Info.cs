@@ -12,5 +12,14 @@ namespace TaxCalculator2.Models
 		public decimal Deduction80TTB { get; set; }
 		public decimal Deduction80U { get; set; }
 		public decimal Deduction80G { get; set; }
+
+		public decimal Aggregate
+		{
+			get
+			{
+				return Deduction80D + Deduction80DD + Deduction80DDB + Deduction80E + Deduction80EEA
+				+ Deduction80EEB + Deduction80TTA + Deduction80TTB + Deduction80U + Deduction80G;
+			}
+		}
     }
 }

@@ -155,7 +155,7 @@ namespace TaxCalculator2.UserControls
             // 
             txtAadhaarNumber.Font = new Font( "Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ( (byte)( 0 ) ) );
             txtAadhaarNumber.Location = new Point( 378, 95 );
-            txtAadhaarNumber.Maximum = new decimal( new int[] { 999999999, 0, 0, 0 } );
+            txtAadhaarNumber.Maximum = new decimal( new int[] { -727379969, 232, 0, 0 } );
             txtAadhaarNumber.Name = "txtAadhaarNumber";
             txtAadhaarNumber.Size = new Size( 200, 22 );
             txtAadhaarNumber.TabIndex = 6;
