@@ -299,7 +299,7 @@ namespace TaxCalculator2.Models
                 return Math.Max(_TotalIncomeAfterDeductionOfSection80 -
                     model.DeductionUnderSection80CInfo.TotalOfSection80C_80CCC_80CCD1 -
                     model.DeductionUnderSection80CInfo.Deduction80CCD2 -
-                    model.DeductionUnderSection80CInfo.Deduction80CCD1, 0);
+                    model.DeductionUnderSection80CInfo.Deduction80CCD1B, 0);
             }
         }
 
