@@ -14,7 +14,7 @@ namespace TaxCalculator2.Tests
         [Fact]
         public void ViewComputation_WritesTheReportOfBothRegimes()
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-IN");
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-IN"); // as Program.Main sets it
             foreach (Control section in Window.Controls[0].Controls)
                 foreach (Control box in section.Controls)
                     if (box is NumericUpDown && box.Enabled)
