@@ -179,7 +179,7 @@ namespace TaxCalculator2.Models
 
         decimal _TaxRebateUs87A
         {
-            get { return (_NetTaxableIncomeAfterDeductions < 700000 ? 25000 : 0); }
+            get { return (_NetTaxableIncomeAfterDeductions <= 700000 ? 25000 : 0); }
         }
 
         public string TaxRebateUs87A
@@ -215,7 +215,7 @@ namespace TaxCalculator2.Models
 
         decimal _HealthCessAndEducationCess
         {
-            get { return _TaxLiability * 4.0m / 100.0m; }
+            get { return (_TaxLiability + _SurchargeOnTax) * 4.0m / 100.0m; }
         }
 
         public string HealthCessAndEducationCess

@@ -297,7 +297,7 @@ namespace TaxCalculator2.Models
             get
             {
                 return Math.Max(_TotalIncomeAfterDeductionOfSection80 -
-                    model.DeductionUnderSection80CInfo.TotalOfSection80C_80CCC_80CCD1 -
+                    Math.Min(model.DeductionUnderSection80CInfo.TotalOfSection80C_80CCC_80CCD1, 150000) -
                     model.DeductionUnderSection80CInfo.Deduction80CCD2 -
                     model.DeductionUnderSection80CInfo.Deduction80CCD1B, 0);
             }
@@ -314,7 +314,18 @@ namespace TaxCalculator2.Models
             {
                 decimal res = 0;
                 decimal x = _NetTaxableIncomeAfterDeductions;
-                if (model.GeneralAndClientInfo.IsSuperSeniorCitizen || model.GeneralAndClientInfo.IsSeniorCitizen)
+                if (model.GeneralAndClientInfo.IsSuperSeniorCitizen)
+                {
+                    if (x > 500000 && x <= 1000000)
+                    {
+                        res = (x - 500000) * 20.0m / 100.0m;
+                    }
+                    else if (x > 1000000)
+                    {
+                        res = (x - 1000000) * 30.0m / 100.0m + 100000;
+                    }
+                }
+                else if (model.GeneralAndClientInfo.IsSeniorCitizen)
                 {
                     if (x > 300000 && x <= 500000)
                     {
@@ -355,7 +366,7 @@ namespace TaxCalculator2.Models
 
         decimal _TaxRebateUs87A
         {
-            get { return (_NetTaxableIncomeAfterDeductions < 500000 ? 12500 : 0); }
+            get { return (_NetTaxableIncomeAfterDeductions <= 500000 ? 12500 : 0); }
         }
 
         public string TaxRebateUs87A
@@ -391,7 +402,7 @@ namespace TaxCalculator2.Models
 
         decimal _HealthCessAndEducationCess
         {
-            get { return _TaxLiability * 4.0m / 100.0m; }
+            get { return (_TaxLiability + _SurchargeOnTax) * 4.0m / 100.0m; }
         }
 
         public string HealthCessAndEducationCess

@@ -134,7 +134,11 @@ namespace TaxCalculator2.Tests
 
             Assert.Equal(150000, Number(Section80C, "txtTotalOf80C_80CCC_80CCD1").Value);
             Assert.Equal(170000, Number(Section80C, "txtTotalAmt").Value);
-            Assert.Equal(150000, Number(Section80C, "txtTotalQlfAmt").Value);
+            Assert.Equal(170000, Number(Section80C, "txtTotalQlfAmt").Value);   // 80CCD(2) lies outside the cap
+
+            Number(Section80C, "txtPLI").Value = 30000;
+            Assert.Equal(190000, Number(Section80C, "txtTotalAmt").Value);
+            Assert.Equal(170000, Number(Section80C, "txtTotalQlfAmt").Value);
 
             Number(Section80C, "txtPLI").Value = 0;
             Number(Section80C, "txt80CCD2").Value = 5000;

@@ -653,8 +653,8 @@ namespace TaxCalculator2.UserControls
             this.txtTotalQlfAmt.Font = new System.Drawing.Font("Segoe UI", 9.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTotalQlfAmt.Location = new System.Drawing.Point(667, 607);
             this.txtTotalQlfAmt.Maximum = new decimal(new int[] {
-            150000,
-            0,
+            1410065407,
+            2,
             0,
             0});
             this.txtTotalQlfAmt.Name = "txtTotalQlfAmt";

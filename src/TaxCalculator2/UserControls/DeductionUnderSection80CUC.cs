@@ -88,8 +88,8 @@ namespace TaxCalculator2.UserControls
         private void UpdateTotalQlfAmount()
         {
             txtTotalQlfAmt.Value = 
-                txtTotalAmt.Value <= 150000m ? 
-                txtTotalAmt.Value : 150000m;
+                (txtTotalOf80C_80CCC_80CCD1.Value <= 150000m ? 
+                txtTotalOf80C_80CCC_80CCD1.Value : 150000m) + txt80CCD2.Value;
         }
 
         #region Updates
