@@ -53,10 +53,10 @@ namespace TaxCalculator2.UserControls
 
         private void RegisterEventHandlers()
         {
-            UserControlsManager.Instance.TenPercentOfSalaryChanged += ModulesManager_TenPercentOfSalaryChanged;
+            UserControlsManager.Instance.TenPercentOfSalaryChanged += UserControlsManager_TenPercentOfSalaryChanged;
         }
 
-        private void ModulesManager_TenPercentOfSalaryChanged(decimal value)
+        private void UserControlsManager_TenPercentOfSalaryChanged(decimal value)
         {
             txt80CCD2.Maximum = value;
         }

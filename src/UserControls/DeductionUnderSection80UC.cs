@@ -49,31 +49,31 @@ namespace TaxCalculator2.UserControls
 			base.OnLoad(e);
 		}
 
-		private void ModulesManager_SeniorCitizenChanged(bool value)
+		private void UserControlsManager_SeniorCitizenChanged(bool value)
 		{
 			SetMaximum80D();
 			Update80TTAValue();
 			Update80TTBValue();
 		}
 
-		private void ModulesManager_SuperSeniorCitizenChanged(bool value)
+		private void UserControlsManager_SuperSeniorCitizenChanged(bool value)
 		{
 			SetMaximum80D();
 			Update80TTAValue();
 			Update80TTBValue();
 		}
 
-		private void ModulesManager_SeverelyDisabledChanged(bool value)
+		private void UserControlsManager_SeverelyDisabledChanged(bool value)
 		{
 			SetMaximum80U();
 		}
 
-		private void ModulesManager_InterestOnBankDepositsOnFDChanged(decimal value)
+		private void UserControlsManager_InterestOnBankDepositsOnFDChanged(decimal value)
 		{
 			Update80TTBValue();
 		}
 
-		private void ModulesManager_InterestOnBankDepositsOnSBChanged(decimal value) 
+		private void UserControlsManager_InterestOnBankDepositsOnSBChanged(decimal value) 
 		{
 			Update80TTAValue();
 			Update80TTBValue();
@@ -255,11 +255,11 @@ namespace TaxCalculator2.UserControls
 
         void RegisterEventHandlers()
 		{
-			UserControlsManager.Instance.SeniorCitizenChanged += ModulesManager_SeniorCitizenChanged;
-			UserControlsManager.Instance.SuperSeniorCitizenChanged += ModulesManager_SuperSeniorCitizenChanged;
-			UserControlsManager.Instance.SeverelyDisabledChanged += ModulesManager_SeverelyDisabledChanged;
-			UserControlsManager.Instance.InterestOnBankDepositsOnFDChanged += ModulesManager_InterestOnBankDepositsOnFDChanged;
-			UserControlsManager.Instance.InterestOnBankDepositsOnSBChanged += ModulesManager_InterestOnBankDepositsOnSBChanged;
+			UserControlsManager.Instance.SeniorCitizenChanged += UserControlsManager_SeniorCitizenChanged;
+			UserControlsManager.Instance.SuperSeniorCitizenChanged += UserControlsManager_SuperSeniorCitizenChanged;
+			UserControlsManager.Instance.SeverelyDisabledChanged += UserControlsManager_SeverelyDisabledChanged;
+			UserControlsManager.Instance.InterestOnBankDepositsOnFDChanged += UserControlsManager_InterestOnBankDepositsOnFDChanged;
+			UserControlsManager.Instance.InterestOnBankDepositsOnSBChanged += UserControlsManager_InterestOnBankDepositsOnSBChanged;
 		}
 
 		#endregion
