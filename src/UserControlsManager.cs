@@ -107,15 +107,15 @@ namespace TaxCalculator2
         }
         #endregion
 
-        #region Delegates and Event for Fourty Percent of Salary
+        #region Delegates and Event for Forty Percent of Salary
 
-        public delegate void FourtyPercentOfSalaryChangedHandler(decimal value);
-        public event FourtyPercentOfSalaryChangedHandler FourtyPercentOfSalaryChanged;
+        public delegate void FortyPercentOfSalaryChangedHandler(decimal value);
+        public event FortyPercentOfSalaryChangedHandler FortyPercentOfSalaryChanged;
 
-        private void NotifyFourtyPercentOfSalaryChanged(decimal value)
+        private void NotifyFortyPercentOfSalaryChanged(decimal value)
         {
-            if (FourtyPercentOfSalaryChanged != null)
-                FourtyPercentOfSalaryChanged(value);
+            if (FortyPercentOfSalaryChanged != null)
+                FortyPercentOfSalaryChanged(value);
         }
         #endregion
 
@@ -216,7 +216,7 @@ namespace TaxCalculator2
             {
                 salaryInfoUC = new SalaryInfoUC();
                 salaryInfoUC.TenPercentOfSalaryChanged += salaryInfoUC_TenPercentOfSalaryChanged;
-                salaryInfoUC.FourtyPercentOfSalaryChanged += salaryInfoUC_FourtyPercentOfSalaryChanged;
+                salaryInfoUC.FortyPercentOfSalaryChanged += salaryInfoUC_FortyPercentOfSalaryChanged;
                 salaryInfoUC.BasicOrDAChanged += salaryInfoUC_BasicOrDAChanged;
                 salaryInfoUC.InterestOnBankDepositsOnFDChanged += salaryInfoUC_InterestOnBankDepositsOnFDChanged;
                 salaryInfoUC.InterestOnBankDepositsOnSBChanged += salaryInfoUC_InterestOnBankDepositsOnSBChanged;
@@ -265,9 +265,9 @@ namespace TaxCalculator2
             NotifyTenPercentOfSalaryChanged(value);
         }
 
-        private void salaryInfoUC_FourtyPercentOfSalaryChanged(decimal value)
+        private void salaryInfoUC_FortyPercentOfSalaryChanged(decimal value)
         {
-            NotifyFourtyPercentOfSalaryChanged(value);
+            NotifyFortyPercentOfSalaryChanged(value);
         }
 
         private void salaryInfoUC_BasicOrDAChanged()

@@ -13,7 +13,7 @@ namespace TaxCalculator2.Models
             this.model = model;
         }
 
-        public string GorssIncomeFromSalaryAndAllowance
+        public string GrossIncomeFromSalaryAndAllowance
         {
             get { return model.SalaryInfo.TotalIncomeFromSalary.ToString("N2"); }
         }
@@ -63,7 +63,7 @@ namespace TaxCalculator2.Models
             get { return _GrossTotalIncome.ToString("N2"); }
         }
 
-        public string LessStandaruDeduction
+        public string LessStandardDeduction
         {
             get { return model.SalaryInfo.StandardDeduction.ToString("N2"); }
         }
@@ -233,7 +233,7 @@ namespace TaxCalculator2.Models
             get { return _TaxPayableIncludingCess.ToString("N2"); }
         }
 
-        public string TaxReleifUnderSecion89I
+        public string TaxReliefUnderSection89_1
         {
             get { return model.SalaryInfo.TaxReliefUnderSection89_1.ToString("N2"); }
         }

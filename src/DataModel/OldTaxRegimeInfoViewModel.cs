@@ -17,7 +17,7 @@ namespace TaxCalculator2.Models
             get { return model.SalaryInfo.GrossSalary.ToString("N2"); }
         }
 
-        public string AddGovtContribtionToNPS
+        public string AddGovtContributionToNPS
         {
             get { return model.SalaryInfo.GovernmentContributionToNPS.ToString("N2"); }
         }
@@ -27,9 +27,9 @@ namespace TaxCalculator2.Models
             get { return model.SalaryInfo.ChildrenEducationAllowance.ToString("N2"); }
         }
 
-        public string AddLeaveEncashmentUnderTLC
+        public string AddLeaveEncashmentUnderLTC
         {
-            get { return model.SalaryInfo.LeaveEncashmentUnderTLC.ToString("N2"); }
+            get { return model.SalaryInfo.LeaveEncashmentUnderLTC.ToString("N2"); }
         }
 
         public string TotalIncomeFromSalary
@@ -62,7 +62,7 @@ namespace TaxCalculator2.Models
             get { return model.SalaryInfo.ExemptionUnderSection10.ToString("N2"); }
         }
 
-        public string LessStandaruDeduction
+        public string LessStandardDeduction
         {
             get { return model.SalaryInfo.StandardDeduction.ToString("N2"); }
         }
@@ -212,9 +212,9 @@ namespace TaxCalculator2.Models
             get { return model.DeductionUnderSection80CInfo.ContributionToULIP.ToString("N2"); }
         }
 
-        public string TutionFeesPaid
+        public string TuitionFeesPaid
         {
-            get { return model.DeductionUnderSection80CInfo.TutionFeesPaid.ToString("N2"); }
+            get { return model.DeductionUnderSection80CInfo.TuitionFeesPaid.ToString("N2"); }
         }
 
         public string RepaymentOfHouseBuildingLoan
@@ -242,9 +242,9 @@ namespace TaxCalculator2.Models
             get { return model.DeductionUnderSection80CInfo.DepositInPostOffice.ToString("N2"); }
         }
 
-        public string AccruedInteresetOnNSC
+        public string AccruedInterestOnNSC
         {
-            get { return model.DeductionUnderSection80CInfo.AccruedInteresetOnNSC.ToString("N2"); }
+            get { return model.DeductionUnderSection80CInfo.AccruedInterestOnNSC.ToString("N2"); }
         }
 
         public string PLI
@@ -420,7 +420,7 @@ namespace TaxCalculator2.Models
             get { return _TaxPayableIncludingCess.ToString("N2"); }
         }
 
-        public string TaxReleifUnderSecion89I
+        public string TaxReliefUnderSection89_1
         {
             get { return model.SalaryInfo.TaxReliefUnderSection89_1.ToString("N2"); }
         }

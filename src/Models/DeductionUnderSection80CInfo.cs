@@ -6,13 +6,13 @@ namespace TaxCalculator2.Models
         public decimal LICPremiumPaid { get; set; }
         public decimal FixedDeposit { get; set; }
         public decimal ContributionToULIP { get; set; }
-        public decimal TutionFeesPaid { get; set; }
+        public decimal TuitionFeesPaid { get; set; }
         public decimal RepaymentOfHouseBuildingLoan { get; set; }
         public decimal SubscriptionToSecurityScheme { get; set; }
         public decimal ContributionToPPF { get; set; }
         public decimal GLSIScheme { get; set; }
         public decimal DepositInPostOffice { get; set; }
-        public decimal AccruedInteresetOnNSC { get; set; }
+        public decimal AccruedInterestOnNSC { get; set; }
         public decimal PLI { get; set; }
         public string OtherDescription { get; set; }
         public decimal Other { get; set; }
@@ -27,8 +27,8 @@ namespace TaxCalculator2.Models
             get
             {
                 return ContributionToPF + LICPremiumPaid + FixedDeposit + ContributionToULIP
-                + TutionFeesPaid + RepaymentOfHouseBuildingLoan + SubscriptionToSecurityScheme
-                + ContributionToPPF + GLSIScheme + DepositInPostOffice + AccruedInteresetOnNSC
+                + TuitionFeesPaid + RepaymentOfHouseBuildingLoan + SubscriptionToSecurityScheme
+                + ContributionToPPF + GLSIScheme + DepositInPostOffice + AccruedInterestOnNSC
                 + PLI + Other + Deduction80CCC + Deduction80CCD1;
             }
         }

@@ -50,14 +50,14 @@ namespace TaxCalculator2.Models
         public decimal ChildrenEducationAllowance { get; set; }
 
         /// <summary>Returns or sets the Leave Encashment under LTC.</summary>
-        public decimal LeaveEncashmentUnderTLC { get; set; }
+        public decimal LeaveEncashmentUnderLTC { get; set; }
 
         /// <summary>Returns the total income from salary.</summary>
         public decimal TotalIncomeFromSalary
         {
             get
             {
-                return GrossSalary + GovernmentContributionToNPS + ChildrenEducationAllowance + LeaveEncashmentUnderTLC;
+                return GrossSalary + GovernmentContributionToNPS + ChildrenEducationAllowance + LeaveEncashmentUnderLTC;
             }
         }
 

@@ -40,8 +40,8 @@ namespace TaxCalculator2.UserControls
             this.lblFixedDeposit = new System.Windows.Forms.Label();
             this.txtContributionToULIP = new System.Windows.Forms.NumericUpDown();
             this.lblContributionToULIP = new System.Windows.Forms.Label();
-            this.txtTutionFeesPaid = new System.Windows.Forms.NumericUpDown();
-            this.lblTutionFeesPaid = new System.Windows.Forms.Label();
+            this.txtTuitionFeesPaid = new System.Windows.Forms.NumericUpDown();
+            this.lblTuitionFeesPaid = new System.Windows.Forms.Label();
             this.txtRepaymentOfHouseBuildingLoan = new System.Windows.Forms.NumericUpDown();
             this.lblRepaymentOfHouseBuildingLoan = new System.Windows.Forms.Label();
             this.txtSubscriptionToSecurityScheme = new System.Windows.Forms.NumericUpDown();
@@ -54,8 +54,8 @@ namespace TaxCalculator2.UserControls
             this.lblDepositInPostOffice = new System.Windows.Forms.Label();
             this.txt80CCD1B = new System.Windows.Forms.NumericUpDown();
             this.lbl80CCD1B = new System.Windows.Forms.Label();
-            this.txtAccruedInteresetOnNSC = new System.Windows.Forms.NumericUpDown();
-            this.lblAccruedInteresetOnNSC = new System.Windows.Forms.Label();
+            this.txtAccruedInterestOnNSC = new System.Windows.Forms.NumericUpDown();
+            this.lblAccruedInterestOnNSC = new System.Windows.Forms.Label();
             this.txtPLI = new System.Windows.Forms.NumericUpDown();
             this.lblPLI = new System.Windows.Forms.Label();
             this.txtOther = new System.Windows.Forms.NumericUpDown();
@@ -78,14 +78,14 @@ namespace TaxCalculator2.UserControls
             ((System.ComponentModel.ISupportInitialize)(this.txtLICPremiumPaid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtFixedDeposit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtContributionToULIP)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtTutionFeesPaid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTuitionFeesPaid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtRepaymentOfHouseBuildingLoan)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSubscriptionToSecurityScheme)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtContributionToPPF)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGLSIScheme)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDepositInPostOffice)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt80CCD1B)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtAccruedInteresetOnNSC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAccruedInterestOnNSC)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPLI)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtOther)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt80CCC)).BeginInit();
@@ -245,32 +245,32 @@ namespace TaxCalculator2.UserControls
             this.lblContributionToULIP.TabIndex = 26;
             this.lblContributionToULIP.Text = "d) Contribution/Subscription to ULIP / ELSS / Mutual Fund";
             // 
-            // txtTutionFeesPaid
+            // txtTuitionFeesPaid
             // 
-            this.txtTutionFeesPaid.DecimalPlaces = 2;
-            this.txtTutionFeesPaid.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtTutionFeesPaid.Location = new System.Drawing.Point(667, 213);
-            this.txtTutionFeesPaid.Maximum = new decimal(new int[] {
+            this.txtTuitionFeesPaid.DecimalPlaces = 2;
+            this.txtTuitionFeesPaid.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtTuitionFeesPaid.Location = new System.Drawing.Point(667, 213);
+            this.txtTuitionFeesPaid.Maximum = new decimal(new int[] {
             1410065407,
             2,
             0,
             0});
-            this.txtTutionFeesPaid.Name = "txtTutionFeesPaid";
-            this.txtTutionFeesPaid.Size = new System.Drawing.Size(154, 22);
-            this.txtTutionFeesPaid.TabIndex = 5;
-            this.txtTutionFeesPaid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtTutionFeesPaid.ValueChanged += new System.EventHandler(this.txtTutionFeesPaid_ValueChanged);
-            this.txtTutionFeesPaid.Enter += new System.EventHandler(this.txtTutionFeesPaid_Enter);
-            this.txtTutionFeesPaid.Leave += new System.EventHandler(this.txtTutionFeesPaid_Leave);
+            this.txtTuitionFeesPaid.Name = "txtTuitionFeesPaid";
+            this.txtTuitionFeesPaid.Size = new System.Drawing.Size(154, 22);
+            this.txtTuitionFeesPaid.TabIndex = 5;
+            this.txtTuitionFeesPaid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtTuitionFeesPaid.ValueChanged += new System.EventHandler(this.txtTuitionFeesPaid_ValueChanged);
+            this.txtTuitionFeesPaid.Enter += new System.EventHandler(this.txtTuitionFeesPaid_Enter);
+            this.txtTuitionFeesPaid.Leave += new System.EventHandler(this.txtTuitionFeesPaid_Leave);
             // 
-            // lblTutionFeesPaid
+            // lblTuitionFeesPaid
             // 
-            this.lblTutionFeesPaid.AutoSize = true;
-            this.lblTutionFeesPaid.Location = new System.Drawing.Point(21, 215);
-            this.lblTutionFeesPaid.Name = "lblTutionFeesPaid";
-            this.lblTutionFeesPaid.Size = new System.Drawing.Size(226, 13);
-            this.lblTutionFeesPaid.TabIndex = 27;
-            this.lblTutionFeesPaid.Text = "e) Tuition fees paid limited to two children";
+            this.lblTuitionFeesPaid.AutoSize = true;
+            this.lblTuitionFeesPaid.Location = new System.Drawing.Point(21, 215);
+            this.lblTuitionFeesPaid.Name = "lblTuitionFeesPaid";
+            this.lblTuitionFeesPaid.Size = new System.Drawing.Size(226, 13);
+            this.lblTuitionFeesPaid.TabIndex = 27;
+            this.lblTuitionFeesPaid.Text = "e) Tuition fees paid limited to two children";
             // 
             // txtRepaymentOfHouseBuildingLoan
             // 
@@ -436,32 +436,32 @@ namespace TaxCalculator2.UserControls
             this.lbl80CCD1B.Text = "Addl. Deduction U/S 80CCD(1B) limited to Rs. 50,000/- for National Pension System " +
                 "(NPS)";
             // 
-            // txtAccruedInteresetOnNSC
+            // txtAccruedInterestOnNSC
             // 
-            this.txtAccruedInteresetOnNSC.DecimalPlaces = 2;
-            this.txtAccruedInteresetOnNSC.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtAccruedInteresetOnNSC.Location = new System.Drawing.Point(667, 381);
-            this.txtAccruedInteresetOnNSC.Maximum = new decimal(new int[] {
+            this.txtAccruedInterestOnNSC.DecimalPlaces = 2;
+            this.txtAccruedInterestOnNSC.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtAccruedInterestOnNSC.Location = new System.Drawing.Point(667, 381);
+            this.txtAccruedInterestOnNSC.Maximum = new decimal(new int[] {
             1410065407,
             2,
             0,
             0});
-            this.txtAccruedInteresetOnNSC.Name = "txtAccruedInteresetOnNSC";
-            this.txtAccruedInteresetOnNSC.Size = new System.Drawing.Size(154, 22);
-            this.txtAccruedInteresetOnNSC.TabIndex = 11;
-            this.txtAccruedInteresetOnNSC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtAccruedInteresetOnNSC.ValueChanged += new System.EventHandler(this.txtAccruedInteresetOnNSC_ValueChanged);
-            this.txtAccruedInteresetOnNSC.Enter += new System.EventHandler(this.txtAccruedInteresetOnNSC_Enter);
-            this.txtAccruedInteresetOnNSC.Leave += new System.EventHandler(this.txtAccruedInteresetOnNSC_Leave);
+            this.txtAccruedInterestOnNSC.Name = "txtAccruedInterestOnNSC";
+            this.txtAccruedInterestOnNSC.Size = new System.Drawing.Size(154, 22);
+            this.txtAccruedInterestOnNSC.TabIndex = 11;
+            this.txtAccruedInterestOnNSC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAccruedInterestOnNSC.ValueChanged += new System.EventHandler(this.txtAccruedInterestOnNSC_ValueChanged);
+            this.txtAccruedInterestOnNSC.Enter += new System.EventHandler(this.txtAccruedInterestOnNSC_Enter);
+            this.txtAccruedInterestOnNSC.Leave += new System.EventHandler(this.txtAccruedInterestOnNSC_Leave);
             // 
-            // lblAccruedInteresetOnNSC
+            // lblAccruedInterestOnNSC
             // 
-            this.lblAccruedInteresetOnNSC.AutoSize = true;
-            this.lblAccruedInteresetOnNSC.Location = new System.Drawing.Point(21, 383);
-            this.lblAccruedInteresetOnNSC.Name = "lblAccruedInteresetOnNSC";
-            this.lblAccruedInteresetOnNSC.Size = new System.Drawing.Size(143, 13);
-            this.lblAccruedInteresetOnNSC.TabIndex = 33;
-            this.lblAccruedInteresetOnNSC.Text = "k) Accrued Interest on NSC";
+            this.lblAccruedInterestOnNSC.AutoSize = true;
+            this.lblAccruedInterestOnNSC.Location = new System.Drawing.Point(21, 383);
+            this.lblAccruedInterestOnNSC.Name = "lblAccruedInterestOnNSC";
+            this.lblAccruedInterestOnNSC.Size = new System.Drawing.Size(143, 13);
+            this.lblAccruedInterestOnNSC.TabIndex = 33;
+            this.lblAccruedInterestOnNSC.Text = "k) Accrued Interest on NSC";
             // 
             // txtPLI
             // 
@@ -712,8 +712,8 @@ namespace TaxCalculator2.UserControls
             this.Controls.Add(this.lblOther);
             this.Controls.Add(this.txtPLI);
             this.Controls.Add(this.lblPLI);
-            this.Controls.Add(this.txtAccruedInteresetOnNSC);
-            this.Controls.Add(this.lblAccruedInteresetOnNSC);
+            this.Controls.Add(this.txtAccruedInterestOnNSC);
+            this.Controls.Add(this.lblAccruedInterestOnNSC);
             this.Controls.Add(this.txt80CCD1B);
             this.Controls.Add(this.lbl80CCD1B);
             this.Controls.Add(this.txtDepositInPostOffice);
@@ -726,8 +726,8 @@ namespace TaxCalculator2.UserControls
             this.Controls.Add(this.lblSubscriptionToSecurityScheme);
             this.Controls.Add(this.txtRepaymentOfHouseBuildingLoan);
             this.Controls.Add(this.lblRepaymentOfHouseBuildingLoan);
-            this.Controls.Add(this.txtTutionFeesPaid);
-            this.Controls.Add(this.lblTutionFeesPaid);
+            this.Controls.Add(this.txtTuitionFeesPaid);
+            this.Controls.Add(this.lblTuitionFeesPaid);
             this.Controls.Add(this.txtContributionToULIP);
             this.Controls.Add(this.lblContributionToULIP);
             this.Controls.Add(this.txtFixedDeposit);
@@ -748,14 +748,14 @@ namespace TaxCalculator2.UserControls
             ((System.ComponentModel.ISupportInitialize)(this.txtLICPremiumPaid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtFixedDeposit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtContributionToULIP)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtTutionFeesPaid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTuitionFeesPaid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtRepaymentOfHouseBuildingLoan)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSubscriptionToSecurityScheme)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtContributionToPPF)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGLSIScheme)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDepositInPostOffice)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt80CCD1B)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtAccruedInteresetOnNSC)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAccruedInterestOnNSC)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPLI)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtOther)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt80CCC)).EndInit();
@@ -783,8 +783,8 @@ namespace TaxCalculator2.UserControls
         private System.Windows.Forms.Label lblFixedDeposit;
         private System.Windows.Forms.NumericUpDown txtContributionToULIP;
         private System.Windows.Forms.Label lblContributionToULIP;
-        private System.Windows.Forms.NumericUpDown txtTutionFeesPaid;
-        private System.Windows.Forms.Label lblTutionFeesPaid;
+        private System.Windows.Forms.NumericUpDown txtTuitionFeesPaid;
+        private System.Windows.Forms.Label lblTuitionFeesPaid;
         private System.Windows.Forms.NumericUpDown txtRepaymentOfHouseBuildingLoan;
         private System.Windows.Forms.Label lblRepaymentOfHouseBuildingLoan;
         private System.Windows.Forms.NumericUpDown txtSubscriptionToSecurityScheme;
@@ -797,8 +797,8 @@ namespace TaxCalculator2.UserControls
         private System.Windows.Forms.Label lblDepositInPostOffice;
         private System.Windows.Forms.NumericUpDown txt80CCD1B;
         private System.Windows.Forms.Label lbl80CCD1B;
-        private System.Windows.Forms.NumericUpDown txtAccruedInteresetOnNSC;
-        private System.Windows.Forms.Label lblAccruedInteresetOnNSC;
+        private System.Windows.Forms.NumericUpDown txtAccruedInterestOnNSC;
+        private System.Windows.Forms.Label lblAccruedInterestOnNSC;
         private System.Windows.Forms.NumericUpDown txtPLI;
         private System.Windows.Forms.Label lblPLI;
         private System.Windows.Forms.NumericUpDown txtOther;

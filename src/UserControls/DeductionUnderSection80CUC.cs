@@ -26,13 +26,13 @@ namespace TaxCalculator2.UserControls
             info.LICPremiumPaid = txtLICPremiumPaid.Value;
             info.FixedDeposit = txtFixedDeposit.Value;
             info.ContributionToULIP = txtContributionToULIP.Value;
-            info.TutionFeesPaid = txtTutionFeesPaid.Value;
+            info.TuitionFeesPaid = txtTuitionFeesPaid.Value;
             info.RepaymentOfHouseBuildingLoan = txtRepaymentOfHouseBuildingLoan.Value;
             info.SubscriptionToSecurityScheme = txtSubscriptionToSecurityScheme.Value;
             info.ContributionToPPF = txtContributionToPPF.Value;
             info.GLSIScheme = txtGLSIScheme.Value;
             info.DepositInPostOffice = txtDepositInPostOffice.Value;
-            info.AccruedInteresetOnNSC = txtAccruedInteresetOnNSC.Value;
+            info.AccruedInterestOnNSC = txtAccruedInterestOnNSC.Value;
             info.PLI = txtPLI.Value;
             info.OtherDescription = txtOtherDescription.Text;
             info.Other = txtOther.Value;
@@ -67,13 +67,13 @@ namespace TaxCalculator2.UserControls
                                                txtLICPremiumPaid.Value +
                                                txtFixedDeposit.Value +
                                                txtContributionToULIP.Value +
-                                               txtTutionFeesPaid.Value +
+                                               txtTuitionFeesPaid.Value +
                                                txtRepaymentOfHouseBuildingLoan.Value +
                                                txtSubscriptionToSecurityScheme.Value +
                                                txtContributionToPPF.Value +
                                                txtGLSIScheme.Value +
                                                txtDepositInPostOffice.Value +
-                                               txtAccruedInteresetOnNSC.Value +
+                                               txtAccruedInterestOnNSC.Value +
                                                txtPLI.Value +
                                                txtOther.Value +
                                                txt80CCC.Value +
@@ -113,7 +113,7 @@ namespace TaxCalculator2.UserControls
             UpdateTotalOf80C_80CCC_80CCD1();
         }
 
-        private void txtTutionFeesPaid_ValueChanged(object sender, EventArgs e)
+        private void txtTuitionFeesPaid_ValueChanged(object sender, EventArgs e)
         {
             UpdateTotalOf80C_80CCC_80CCD1();
         }
@@ -143,7 +143,7 @@ namespace TaxCalculator2.UserControls
             UpdateTotalOf80C_80CCC_80CCD1();
         }
 
-        private void txtAccruedInteresetOnNSC_ValueChanged(object sender, EventArgs e)
+        private void txtAccruedInterestOnNSC_ValueChanged(object sender, EventArgs e)
         {
             UpdateTotalOf80C_80CCC_80CCD1();
         }
@@ -254,15 +254,15 @@ namespace TaxCalculator2.UserControls
             UIUtils.OnLabelDeactivated(lblContributionToULIP);
         }
 
-        private void txtTutionFeesPaid_Enter(object sender, EventArgs e)
+        private void txtTuitionFeesPaid_Enter(object sender, EventArgs e)
         {
-            UIUtils.OnNumericUpDownEnter(txtTutionFeesPaid);
-            UIUtils.OnLabelActivated(lblTutionFeesPaid);
+            UIUtils.OnNumericUpDownEnter(txtTuitionFeesPaid);
+            UIUtils.OnLabelActivated(lblTuitionFeesPaid);
         }
 
-        private void txtTutionFeesPaid_Leave(object sender, EventArgs e)
+        private void txtTuitionFeesPaid_Leave(object sender, EventArgs e)
         {
-            UIUtils.OnLabelDeactivated(lblTutionFeesPaid);
+            UIUtils.OnLabelDeactivated(lblTuitionFeesPaid);
         }
 
         private void txtRepaymentOfHouseBuildingLoan_Enter(object sender, EventArgs e)
@@ -320,15 +320,15 @@ namespace TaxCalculator2.UserControls
             UIUtils.OnLabelDeactivated(lblDepositInPostOffice);
         }
 
-        private void txtAccruedInteresetOnNSC_Enter(object sender, EventArgs e)
+        private void txtAccruedInterestOnNSC_Enter(object sender, EventArgs e)
         {
-            UIUtils.OnNumericUpDownEnter(txtAccruedInteresetOnNSC);
-            UIUtils.OnLabelActivated(lblAccruedInteresetOnNSC);
+            UIUtils.OnNumericUpDownEnter(txtAccruedInterestOnNSC);
+            UIUtils.OnLabelActivated(lblAccruedInterestOnNSC);
         }
 
-        private void txtAccruedInteresetOnNSC_Leave(object sender, EventArgs e)
+        private void txtAccruedInterestOnNSC_Leave(object sender, EventArgs e)
         {
-            UIUtils.OnLabelDeactivated(lblAccruedInteresetOnNSC);
+            UIUtils.OnLabelDeactivated(lblAccruedInterestOnNSC);
         }
 
         private void txtPLI_Enter(object sender, EventArgs e)
@@ -423,13 +423,13 @@ namespace TaxCalculator2.UserControls
             txtLICPremiumPaid.Value = 2000;
             txtFixedDeposit.Value = 3000;
             txtContributionToULIP.Value = 4000;
-            txtTutionFeesPaid.Value = 5000;
+            txtTuitionFeesPaid.Value = 5000;
             txtRepaymentOfHouseBuildingLoan.Value = 6000;
             txtSubscriptionToSecurityScheme.Value = 7000;
             txtContributionToPPF.Value = 8000;
             txtGLSIScheme.Value = 9000;
             txtDepositInPostOffice.Value = 10000;
-            txtAccruedInteresetOnNSC.Value = 11000;
+            txtAccruedInterestOnNSC.Value = 11000;
             txtPLI.Value = 12000;
             txtOtherDescription.Text = "Other";
             txtOther.Value = 13000;

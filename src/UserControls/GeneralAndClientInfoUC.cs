@@ -26,7 +26,7 @@ namespace TaxCalculator2.UserControls
         private DateTimePicker dtpDateOfBirth;
         private Label lblDateOfBirth;
         private Label lblPIN;
-        private Label llblAadhaarNumber;
+        private Label lblAadhaarNumber;
         private TextBox txtPAN;
         private Label lblPAN;
         private Label lblMobileNumber;
@@ -61,7 +61,7 @@ namespace TaxCalculator2.UserControls
             txtAadhaarNumber = new NumericUpDown( );
             txtPIN = new NumericUpDown( );
             lblMobileNumber = new Label( );
-            llblAadhaarNumber = new Label( );
+            lblAadhaarNumber = new Label( );
             txtPAN = new TextBox( );
             lblPAN = new Label( );
             lblPIN = new Label( );
@@ -120,7 +120,7 @@ namespace TaxCalculator2.UserControls
             gbPersonalInfo.Controls.Add( txtAadhaarNumber );
             gbPersonalInfo.Controls.Add( txtPIN );
             gbPersonalInfo.Controls.Add( lblMobileNumber );
-            gbPersonalInfo.Controls.Add( llblAadhaarNumber );
+            gbPersonalInfo.Controls.Add( lblAadhaarNumber );
             gbPersonalInfo.Controls.Add( txtPAN );
             gbPersonalInfo.Controls.Add( lblPAN );
             gbPersonalInfo.Controls.Add( lblPIN );
@@ -183,15 +183,15 @@ namespace TaxCalculator2.UserControls
             lblMobileNumber.TabIndex = 17;
             lblMobileNumber.Text = "Mobile No.";
             // 
-            // llblAadhaarNumber
+            // lblAadhaarNumber
             // 
-            llblAadhaarNumber.AutoSize = true;
-            llblAadhaarNumber.Font = new Font( "Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ( (byte)( 0 ) ) );
-            llblAadhaarNumber.Location = new Point( 301, 98 );
-            llblAadhaarNumber.Name = "llblAadhaarNumber";
-            llblAadhaarNumber.Size = new Size( 71, 13 );
-            llblAadhaarNumber.TabIndex = 15;
-            llblAadhaarNumber.Text = "Aadhaar No.";
+            lblAadhaarNumber.AutoSize = true;
+            lblAadhaarNumber.Font = new Font( "Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ( (byte)( 0 ) ) );
+            lblAadhaarNumber.Location = new Point( 301, 98 );
+            lblAadhaarNumber.Name = "lblAadhaarNumber";
+            lblAadhaarNumber.Size = new Size( 71, 13 );
+            lblAadhaarNumber.TabIndex = 15;
+            lblAadhaarNumber.Text = "Aadhaar No.";
             // 
             // txtPAN
             // 

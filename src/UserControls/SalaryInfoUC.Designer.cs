@@ -32,8 +32,8 @@ namespace TaxCalculator2.UserControls
         private NumericUpDown txtGovtContributionToNPS;
         private NumericUpDown txtChildrenEducationAllowance;
         private Label lblChildrenEducationAllowance;
-        private NumericUpDown txtLeaveEncashmentUnderTLC;
-        private Label lblLeaveEncashmentUnderTLC;
+        private NumericUpDown txtLeaveEncashmentUnderLTC;
+        private Label lblLeaveEncashmentUnderLTC;
         private NumericUpDown txtTotalIncomeFromSalary;
         private Label lblTotalIncomeFromSalary;
         private Label lblLessExemptionUS10Header;
@@ -45,8 +45,8 @@ namespace TaxCalculator2.UserControls
         private Label lblHouseRentPaid;
         private NumericUpDown txtHouseRentPaid;
         private NumericUpDown txtHouseRentPaidQA;
-        private NumericUpDown txtFourtyPercentOfSalary;
-        private Label lblFourtyPercentOfSalary;
+        private NumericUpDown txtFortyPercentOfSalary;
+        private Label lblFortyPercentOfSalary;
         private Label lblHouseRentPaidHelpText;
         private NumericUpDown txtExemptUnderSection1013A;
         private Label lblExemptUnderSection1013A;
@@ -131,8 +131,8 @@ namespace TaxCalculator2.UserControls
             this.txtGovtContributionToNPS = new NumericUpDown();
             this.txtChildrenEducationAllowance = new NumericUpDown();
             this.lblChildrenEducationAllowance = new Label();
-            this.txtLeaveEncashmentUnderTLC = new NumericUpDown();
-            this.lblLeaveEncashmentUnderTLC = new Label();
+            this.txtLeaveEncashmentUnderLTC = new NumericUpDown();
+            this.lblLeaveEncashmentUnderLTC = new Label();
             this.txtTotalIncomeFromSalary = new NumericUpDown();
             this.lblTotalIncomeFromSalary = new Label();
             this.lblLessExemptionUS10Header = new Label();
@@ -144,8 +144,8 @@ namespace TaxCalculator2.UserControls
             this.lblHouseRentPaid = new Label();
             this.txtHouseRentPaid = new NumericUpDown();
             this.txtHouseRentPaidQA = new NumericUpDown();
-            this.txtFourtyPercentOfSalary = new NumericUpDown();
-            this.lblFourtyPercentOfSalary = new Label();
+            this.txtFortyPercentOfSalary = new NumericUpDown();
+            this.lblFortyPercentOfSalary = new Label();
             this.lblHouseRentPaidHelpText = new Label();
             this.txtExemptUnderSection1013A = new NumericUpDown();
             this.lblExemptUnderSection1013A = new Label();
@@ -195,13 +195,13 @@ namespace TaxCalculator2.UserControls
             ((System.ComponentModel.ISupportInitialize)(this.txtGrossSalary)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGovtContributionToNPS)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtChildrenEducationAllowance)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtLeaveEncashmentUnderTLC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtLeaveEncashmentUnderLTC)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTotalIncomeFromSalary)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtConveyanceAllowance)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtHouseRentReceived)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtHouseRentPaid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtHouseRentPaidQA)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtFourtyPercentOfSalary)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFortyPercentOfSalary)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtExemptUnderSection1013A)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtChildrenEducationAllowanceLess)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtRetirementLeaveEncashmentUnderSection10_10AA)).BeginInit();
@@ -488,28 +488,28 @@ namespace TaxCalculator2.UserControls
             this.lblChildrenEducationAllowance.TabIndex = 22;
             this.lblChildrenEducationAllowance.Text = "ii) Children Education Allowance";
             // 
-            // txtLeaveEncashmentUnderTLC
+            // txtLeaveEncashmentUnderLTC
             // 
-            this.txtLeaveEncashmentUnderTLC.DecimalPlaces = 2;
-            this.txtLeaveEncashmentUnderTLC.Font = new Font("Segoe UI", 8.25F, FontStyle.Bold);
-            this.txtLeaveEncashmentUnderTLC.Location = new Point(667, 412);
-            this.txtLeaveEncashmentUnderTLC.Maximum = new decimal(new int[] { 1410065407, 2, 0, 0 });
-            this.txtLeaveEncashmentUnderTLC.Name = "txtLeaveEncashmentUnderTLC";
-            this.txtLeaveEncashmentUnderTLC.Size = new Size(154, 22);
-            this.txtLeaveEncashmentUnderTLC.TabIndex = 11;
-            this.txtLeaveEncashmentUnderTLC.TextAlign = HorizontalAlignment.Right;
-            this.txtLeaveEncashmentUnderTLC.ValueChanged += new System.EventHandler(this.txtLeaveEncashmentUnderTLC_ValueChanged);
-            this.txtLeaveEncashmentUnderTLC.Enter += new System.EventHandler(this.txtLeaveEncashmentUnderTLC_Enter);
-            this.txtLeaveEncashmentUnderTLC.Leave += new System.EventHandler(this.txtLeaveEncashmentUnderTLC_Leave);
+            this.txtLeaveEncashmentUnderLTC.DecimalPlaces = 2;
+            this.txtLeaveEncashmentUnderLTC.Font = new Font("Segoe UI", 8.25F, FontStyle.Bold);
+            this.txtLeaveEncashmentUnderLTC.Location = new Point(667, 412);
+            this.txtLeaveEncashmentUnderLTC.Maximum = new decimal(new int[] { 1410065407, 2, 0, 0 });
+            this.txtLeaveEncashmentUnderLTC.Name = "txtLeaveEncashmentUnderLTC";
+            this.txtLeaveEncashmentUnderLTC.Size = new Size(154, 22);
+            this.txtLeaveEncashmentUnderLTC.TabIndex = 11;
+            this.txtLeaveEncashmentUnderLTC.TextAlign = HorizontalAlignment.Right;
+            this.txtLeaveEncashmentUnderLTC.ValueChanged += new System.EventHandler(this.txtLeaveEncashmentUnderLTC_ValueChanged);
+            this.txtLeaveEncashmentUnderLTC.Enter += new System.EventHandler(this.txtLeaveEncashmentUnderLTC_Enter);
+            this.txtLeaveEncashmentUnderLTC.Leave += new System.EventHandler(this.txtLeaveEncashmentUnderLTC_Leave);
             // 
-            // lblLeaveEncashmentUnderTLC
+            // lblLeaveEncashmentUnderLTC
             // 
-            this.lblLeaveEncashmentUnderTLC.AutoSize = true;
-            this.lblLeaveEncashmentUnderTLC.Location = new Point(58, 414);
-            this.lblLeaveEncashmentUnderTLC.Name = "lblLeaveEncashmentUnderTLC";
-            this.lblLeaveEncashmentUnderTLC.Size = new Size(168, 13);
-            this.lblLeaveEncashmentUnderTLC.TabIndex = 24;
-            this.lblLeaveEncashmentUnderTLC.Text = "iii) Leave Encashment under LTC";
+            this.lblLeaveEncashmentUnderLTC.AutoSize = true;
+            this.lblLeaveEncashmentUnderLTC.Location = new Point(58, 414);
+            this.lblLeaveEncashmentUnderLTC.Name = "lblLeaveEncashmentUnderLTC";
+            this.lblLeaveEncashmentUnderLTC.Size = new Size(168, 13);
+            this.lblLeaveEncashmentUnderLTC.TabIndex = 24;
+            this.lblLeaveEncashmentUnderLTC.Text = "iii) Leave Encashment under LTC";
             // 
             // txtTotalIncomeFromSalary
             // 
@@ -637,28 +637,28 @@ namespace TaxCalculator2.UserControls
             this.txtHouseRentPaidQA.TextAlign = HorizontalAlignment.Right;
             this.txtHouseRentPaidQA.ValueChanged += new System.EventHandler(this.txtHouseRentPaidQA_ValueChanged);
             // 
-            // txtFourtyPercentOfSalary
+            // txtFortyPercentOfSalary
             // 
-            this.txtFourtyPercentOfSalary.DecimalPlaces = 2;
-            this.txtFourtyPercentOfSalary.Enabled = false;
-            this.txtFourtyPercentOfSalary.Font = new Font("Segoe UI", 8.25F, FontStyle.Bold);
-            this.txtFourtyPercentOfSalary.Location = new Point(667, 644);
-            this.txtFourtyPercentOfSalary.Maximum = new decimal(new int[] { 1410065407, 2, 0, 0 });
-            this.txtFourtyPercentOfSalary.Name = "txtFourtyPercentOfSalary";
-            this.txtFourtyPercentOfSalary.Size = new Size(154, 22);
-            this.txtFourtyPercentOfSalary.TabIndex = 17;
-            this.txtFourtyPercentOfSalary.TabStop = false;
-            this.txtFourtyPercentOfSalary.TextAlign = HorizontalAlignment.Right;
-            this.txtFourtyPercentOfSalary.ValueChanged += new System.EventHandler(this.txtFourtyPercentOfSalary_ValueChanged);
+            this.txtFortyPercentOfSalary.DecimalPlaces = 2;
+            this.txtFortyPercentOfSalary.Enabled = false;
+            this.txtFortyPercentOfSalary.Font = new Font("Segoe UI", 8.25F, FontStyle.Bold);
+            this.txtFortyPercentOfSalary.Location = new Point(667, 644);
+            this.txtFortyPercentOfSalary.Maximum = new decimal(new int[] { 1410065407, 2, 0, 0 });
+            this.txtFortyPercentOfSalary.Name = "txtFortyPercentOfSalary";
+            this.txtFortyPercentOfSalary.Size = new Size(154, 22);
+            this.txtFortyPercentOfSalary.TabIndex = 17;
+            this.txtFortyPercentOfSalary.TabStop = false;
+            this.txtFortyPercentOfSalary.TextAlign = HorizontalAlignment.Right;
+            this.txtFortyPercentOfSalary.ValueChanged += new System.EventHandler(this.txtFortyPercentOfSalary_ValueChanged);
             // 
-            // lblFourtyPercentOfSalary
+            // lblFortyPercentOfSalary
             // 
-            this.lblFourtyPercentOfSalary.AutoSize = true;
-            this.lblFourtyPercentOfSalary.Location = new Point(82, 646);
-            this.lblFourtyPercentOfSalary.Name = "lblFourtyPercentOfSalary";
-            this.lblFourtyPercentOfSalary.Size = new Size(200, 13);
-            this.lblFourtyPercentOfSalary.TabIndex = 38;
-            this.lblFourtyPercentOfSalary.Text = "3) 40% of Salary (Salary = Basic + D.A.)";
+            this.lblFortyPercentOfSalary.AutoSize = true;
+            this.lblFortyPercentOfSalary.Location = new Point(82, 646);
+            this.lblFortyPercentOfSalary.Name = "lblFortyPercentOfSalary";
+            this.lblFortyPercentOfSalary.Size = new Size(200, 13);
+            this.lblFortyPercentOfSalary.TabIndex = 38;
+            this.lblFortyPercentOfSalary.Text = "3) 40% of Salary (Salary = Basic + D.A.)";
             // 
             // lblHouseRentPaidHelpText
             // 
@@ -1128,8 +1128,8 @@ namespace TaxCalculator2.UserControls
             this.Controls.Add(this.lblChildrenEducationAllowanceLess);
             this.Controls.Add(this.txtExemptUnderSection1013A);
             this.Controls.Add(this.lblExemptUnderSection1013A);
-            this.Controls.Add(this.txtFourtyPercentOfSalary);
-            this.Controls.Add(this.lblFourtyPercentOfSalary);
+            this.Controls.Add(this.txtFortyPercentOfSalary);
+            this.Controls.Add(this.lblFortyPercentOfSalary);
             this.Controls.Add(this.txtHouseRentPaidQA);
             this.Controls.Add(this.txtHouseRentPaid);
             this.Controls.Add(this.lblHouseRentPaidHelpText);
@@ -1142,8 +1142,8 @@ namespace TaxCalculator2.UserControls
             this.Controls.Add(this.lblLessExemptionUS10Header);
             this.Controls.Add(this.txtTotalIncomeFromSalary);
             this.Controls.Add(this.lblTotalIncomeFromSalary);
-            this.Controls.Add(this.txtLeaveEncashmentUnderTLC);
-            this.Controls.Add(this.lblLeaveEncashmentUnderTLC);
+            this.Controls.Add(this.txtLeaveEncashmentUnderLTC);
+            this.Controls.Add(this.lblLeaveEncashmentUnderLTC);
             this.Controls.Add(this.txtChildrenEducationAllowance);
             this.Controls.Add(this.lblChildrenEducationAllowance);
             this.Controls.Add(this.txtGovtContributionToNPS);
@@ -1182,13 +1182,13 @@ namespace TaxCalculator2.UserControls
             ((System.ComponentModel.ISupportInitialize)(this.txtGrossSalary)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGovtContributionToNPS)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtChildrenEducationAllowance)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtLeaveEncashmentUnderTLC)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtLeaveEncashmentUnderLTC)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTotalIncomeFromSalary)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtConveyanceAllowance)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtHouseRentReceived)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtHouseRentPaid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtHouseRentPaidQA)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtFourtyPercentOfSalary)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFortyPercentOfSalary)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtExemptUnderSection1013A)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtChildrenEducationAllowanceLess)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtRetirementLeaveEncashmentUnderSection10_10AA)).EndInit();

@@ -8,7 +8,7 @@ namespace TaxCalculator2.UserControls
     public partial class SalaryInfoUC : UserControl
     {
         public delegate void TenPercentOfSalaryChangedHandler(decimal value);
-        public delegate void FourtyPercentOfSalaryChangedHandler(decimal value);
+        public delegate void FortyPercentOfSalaryChangedHandler(decimal value);
         public delegate void BasicOrDAChangedHandler();
         public delegate void InterestOnBankDepositsOnFDChangedHandler(decimal value);
         public delegate void InterestOnBankDepositsOnSBChangedHandler(decimal value);
@@ -28,7 +28,7 @@ namespace TaxCalculator2.UserControls
             }
         }
 
-        public decimal FourtyPercentOfSalary
+        public decimal FortyPercentOfSalary
         {
             get
             {
@@ -65,7 +65,7 @@ namespace TaxCalculator2.UserControls
 
             result.GovernmentContributionToNPS = this.txtGovtContributionToNPS.Value;
             result.ChildrenEducationAllowance = this.txtChildrenEducationAllowance.Value;
-            result.LeaveEncashmentUnderTLC = this.txtLeaveEncashmentUnderTLC.Value;
+            result.LeaveEncashmentUnderLTC = this.txtLeaveEncashmentUnderLTC.Value;
 
             result.ConveyanceAllowance = this.txtConveyanceAllowance.Value;
             result.HouseRentPaid = this.txtHouseRentPaid.Value;
@@ -96,11 +96,11 @@ namespace TaxCalculator2.UserControls
                 this.TenPercentOfSalaryChanged(this.TenPercentOfSalary);
         }
 
-        public event FourtyPercentOfSalaryChangedHandler FourtyPercentOfSalaryChanged;
-        private void NotifyFourtyPercentOfSalaryChanged()
+        public event FortyPercentOfSalaryChangedHandler FortyPercentOfSalaryChanged;
+        private void NotifyFortyPercentOfSalaryChanged()
         {
-            if (this.FourtyPercentOfSalaryChanged != null)
-                this.FourtyPercentOfSalaryChanged(this.FourtyPercentOfSalary);
+            if (this.FortyPercentOfSalaryChanged != null)
+                this.FortyPercentOfSalaryChanged(this.FortyPercentOfSalary);
         }
 
         public event BasicOrDAChangedHandler BasicOrDAChanged;
@@ -146,12 +146,12 @@ namespace TaxCalculator2.UserControls
 
         private void OnBasicOrDAChanged()
         {
-            this.txtFourtyPercentOfSalary.Value = this.FourtyPercentOfSalary;
+            this.txtFortyPercentOfSalary.Value = this.FortyPercentOfSalary;
             this.UpdateHouseRentPaidQA();
 
             this.NotifyBasicOrDAChanged();
             this.NotifyTenPercentOfSalaryChanged();
-            this.NotifyFourtyPercentOfSalaryChanged();
+            this.NotifyFortyPercentOfSalaryChanged();
         }
 
         private void OnHouseRentAllowanceChanged()
@@ -169,7 +169,7 @@ namespace TaxCalculator2.UserControls
             this.txtTotalIncomeFromSalary.Value = this.txtGrossSalary.Value +
                                                   this.txtGovtContributionToNPS.Value +
                                                   this.txtChildrenEducationAllowance.Value +
-                                                  this.txtLeaveEncashmentUnderTLC.Value;
+                                                  this.txtLeaveEncashmentUnderLTC.Value;
         }
 
         private void txtBasic_ValueChanged(object sender, EventArgs e)
@@ -221,7 +221,7 @@ namespace TaxCalculator2.UserControls
             this.OnChildrenEducationAllowanceChanged();
         }
 
-        private void txtLeaveEncashmentUnderTLC_ValueChanged(object sender, EventArgs e)
+        private void txtLeaveEncashmentUnderLTC_ValueChanged(object sender, EventArgs e)
         {
             this.UpdateTotalIncomeFromSalary();
         }
@@ -245,7 +245,7 @@ namespace TaxCalculator2.UserControls
         {
             this.txtExemptUnderSection1013A.Value = Math.Min(Math.Min(this.txtHouseRentReceived.Value,
                                                                       this.txtHouseRentPaidQA.Value),
-                                                             this.txtFourtyPercentOfSalary.Value);
+                                                             this.txtFortyPercentOfSalary.Value);
         }
 
         private void UpdateHouseRentPaidQA()
@@ -289,7 +289,7 @@ namespace TaxCalculator2.UserControls
             this.UpdateExemptUnderSection1013A();
         }
 
-        private void txtFourtyPercentOfSalary_ValueChanged(object sender, EventArgs e)
+        private void txtFortyPercentOfSalary_ValueChanged(object sender, EventArgs e)
         {
             this.UpdateExemptUnderSection1013A();
         }
@@ -439,15 +439,15 @@ namespace TaxCalculator2.UserControls
             UIUtils.OnLabelDeactivated(this.lblChildrenEducationAllowance);
         }
 
-        private void txtLeaveEncashmentUnderTLC_Enter(object sender, EventArgs e)
+        private void txtLeaveEncashmentUnderLTC_Enter(object sender, EventArgs e)
         {
-            UIUtils.OnNumericUpDownEnter(this.txtLeaveEncashmentUnderTLC);
-            UIUtils.OnLabelActivated(this.lblLeaveEncashmentUnderTLC);
+            UIUtils.OnNumericUpDownEnter(this.txtLeaveEncashmentUnderLTC);
+            UIUtils.OnLabelActivated(this.lblLeaveEncashmentUnderLTC);
         }
 
-        private void txtLeaveEncashmentUnderTLC_Leave(object sender, EventArgs e)
+        private void txtLeaveEncashmentUnderLTC_Leave(object sender, EventArgs e)
         {
-            UIUtils.OnLabelDeactivated(this.lblLeaveEncashmentUnderTLC);
+            UIUtils.OnLabelDeactivated(this.lblLeaveEncashmentUnderLTC);
         }
 
         private void txtConveyanceAllowance_Enter(object sender, EventArgs e)
@@ -617,7 +617,7 @@ namespace TaxCalculator2.UserControls
 
             this.txtGovtContributionToNPS.Value = 100;
             this.txtChildrenEducationAllowance.Value = 200;
-            this.txtLeaveEncashmentUnderTLC.Value = 300;
+            this.txtLeaveEncashmentUnderLTC.Value = 300;
 
             this.txtConveyanceAllowance.Value = 400;
             this.txtHouseRentPaid.Value = 500;

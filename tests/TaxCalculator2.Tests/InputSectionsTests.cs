@@ -70,7 +70,7 @@ namespace TaxCalculator2.Tests
             Number(Salary, "txtArrearOfSalary").Value = 200;
             Number(Salary, "txtGovtContributionToNPS").Value = 5000;
             Number(Salary, "txtChildrenEducationAllowance").Value = 1200;
-            Number(Salary, "txtLeaveEncashmentUnderTLC").Value = 800;
+            Number(Salary, "txtLeaveEncashmentUnderLTC").Value = 800;
             Number(Salary, "txtConveyanceAllowance").Value = 600;
             Number(Salary, "txtHouseRentPaid").Value = 12000;
             Number(Salary, "txtRetirementLeaveEncashmentUnderSection10_10AA").Value = 400;
@@ -85,7 +85,7 @@ namespace TaxCalculator2.Tests
             Assert.Equal(67000, Number(Salary, "txtTotalIncomeFromSalary").Value);
             Assert.Equal(8000, Number(Salary, "txtHouseRentReceived").Value);
             Assert.Equal(7000, Number(Salary, "txtHouseRentPaidQA").Value);
-            Assert.Equal(20000, Number(Salary, "txtFourtyPercentOfSalary").Value);
+            Assert.Equal(20000, Number(Salary, "txtFortyPercentOfSalary").Value);
             Assert.Equal(7000, Number(Salary, "txtExemptUnderSection1013A").Value);
             Assert.Equal(9200, Number(Salary, "txtExemptionUnderSection10").Value);
             Assert.Equal(6500, Number(Salary, "txtAggregateOfIncomeFromOtherSource").Value);
@@ -125,8 +125,8 @@ namespace TaxCalculator2.Tests
             Number(Salary, "txtBasic").Value = 400000;
             Number(Salary, "txtDA").Value = 100000;
             string[] boxes = { "txtContributionToPF", "txtLICPremiumPaid", "txtFixedDeposit", "txtContributionToULIP",
-                               "txtTutionFeesPaid", "txtRepaymentOfHouseBuildingLoan", "txtSubscriptionToSecurityScheme",
-                               "txtContributionToPPF", "txtGLSIScheme", "txtDepositInPostOffice", "txtAccruedInteresetOnNSC",
+                               "txtTuitionFeesPaid", "txtRepaymentOfHouseBuildingLoan", "txtSubscriptionToSecurityScheme",
+                               "txtContributionToPPF", "txtGLSIScheme", "txtDepositInPostOffice", "txtAccruedInterestOnNSC",
                                "txtPLI", "txtOther", "txt80CCC", "txt80CCD1" };
             foreach (string box in boxes)
                 Number(Section80C, box).Value = 10000;

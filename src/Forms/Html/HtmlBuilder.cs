@@ -34,9 +34,9 @@ namespace TaxCalculator2
         private static string BuildOldTaxRegimeInfo(string htmlTemplate, OldTaxRegimeInfoViewModel oldTaxRegimeInfo)
         {
             return htmlTemplate.Replace("[grossSalary]", oldTaxRegimeInfo.GrossSalary)
-                .Replace("[govtContrToNPS]", oldTaxRegimeInfo.AddGovtContribtionToNPS)
+                .Replace("[govtContrToNPS]", oldTaxRegimeInfo.AddGovtContributionToNPS)
                 .Replace("[childrenEduAllowance]", oldTaxRegimeInfo.AddChildrenEducationAllowance)
-                .Replace("[leaveEncUnderLTC]", oldTaxRegimeInfo.AddLeaveEncashmentUnderTLC)                
+                .Replace("[leaveEncUnderLTC]", oldTaxRegimeInfo.AddLeaveEncashmentUnderLTC)                
 
                 .Replace("[totalIncomeFromSalary]", oldTaxRegimeInfo.TotalIncomeFromSalary)
 
@@ -47,7 +47,7 @@ namespace TaxCalculator2
                 
                 .Replace("[totalExemptionUs10]", oldTaxRegimeInfo.ExemptionUnderSection10)
 
-                .Replace("[dedUs18]", oldTaxRegimeInfo.LessStandaruDeduction)
+                .Replace("[dedUs18]", oldTaxRegimeInfo.LessStandardDeduction)
 
                 .Replace("[totalDeductionUs10Us18Sum]", oldTaxRegimeInfo.TotalDeductionUs10Us18Sum)
 
@@ -85,12 +85,12 @@ namespace TaxCalculator2
                 .Replace("[licPremiun]", oldTaxRegimeInfo.LICPremiumPaid)
                 .Replace("[fdToSBI]", oldTaxRegimeInfo.FixedDeposit)
                 .Replace("[contributionToULIP]", oldTaxRegimeInfo.ContributionToULIP)
-                .Replace("[tuitionFeesPaid]", oldTaxRegimeInfo.TutionFeesPaid)
+                .Replace("[tuitionFeesPaid]", oldTaxRegimeInfo.TuitionFeesPaid)
                 .Replace("[repaymentOfHBL]", oldTaxRegimeInfo.RepaymentOfHouseBuildingLoan)
                 .Replace("[contributionToPPF]", oldTaxRegimeInfo.ContributionToPPF)
                 .Replace("[glsiScheme]", oldTaxRegimeInfo.GLSIScheme)
                 .Replace("[depositInPostOffice]", oldTaxRegimeInfo.DepositInPostOffice)
-                .Replace("[accrudeInterestOnNSC]", oldTaxRegimeInfo.AccruedInteresetOnNSC)
+                .Replace("[accrudeInterestOnNSC]", oldTaxRegimeInfo.AccruedInterestOnNSC)
                 .Replace("[pli]", oldTaxRegimeInfo.PLI)
                 .Replace("[otherDepositIfAny]", oldTaxRegimeInfo.Other)
                 .Replace("[dedAmt80CCD1]", oldTaxRegimeInfo.Deduction80CCD1)
@@ -108,7 +108,7 @@ namespace TaxCalculator2
                 .Replace("[surcharge]", oldTaxRegimeInfo.SurchargeOnTax)
                 .Replace("[healthCessEducationCess]", oldTaxRegimeInfo.HealthCessAndEducationCess)
                 .Replace("[taxPayableIncludingCess]", oldTaxRegimeInfo.TaxPayableIncludingCess)
-                .Replace("[taxReleifUs89_1]", oldTaxRegimeInfo.TaxReleifUnderSecion89I)
+                .Replace("[taxReleifUs89_1]", oldTaxRegimeInfo.TaxReliefUnderSection89_1)
                 .Replace("[netTaxPayable]", oldTaxRegimeInfo.NetTaxPayable)
                 .Replace("[taxAlreadyPaidUptoMonth]", oldTaxRegimeInfo.TaxAlreadyPaidUptoMonth)
                 .Replace("[taxAlreadyPaidUptoYear]", oldTaxRegimeInfo.TaxAlreadyPaidUptoYear)
@@ -118,7 +118,7 @@ namespace TaxCalculator2
 
         private static string BuildNewTaxRegimeInfo(string htmlTemplate, NewTaxRegimeInfoViewModel newTaxRegimeInfo)
         {
-            string t = htmlTemplate.Replace("[grossIncomeFromSalaryAndAllowance]", newTaxRegimeInfo.GorssIncomeFromSalaryAndAllowance)
+            string t = htmlTemplate.Replace("[grossIncomeFromSalaryAndAllowance]", newTaxRegimeInfo.GrossIncomeFromSalaryAndAllowance)
                 .Replace("[interestOnFD_NR]", newTaxRegimeInfo.AddInterestOnBankDepositOnFD)
                 .Replace("[interestOnSB_NR]", newTaxRegimeInfo.AddInterestOnBankDepositOnSB)
                 .Replace("[interestOnNSC_NR]", newTaxRegimeInfo.AddAccruedInterestOnNSC)
@@ -130,7 +130,7 @@ namespace TaxCalculator2
 
                 .Replace("[grossTotalIncome_NR]", newTaxRegimeInfo.GrossTotalIncome)
 
-                .Replace("[dedUs18_NR]", newTaxRegimeInfo.LessStandaruDeduction)
+                .Replace("[dedUs18_NR]", newTaxRegimeInfo.LessStandardDeduction)
                 .Replace("[dedAmt80CCD2_NR]", newTaxRegimeInfo.Deduction80CCD2)
 
                 .Replace("[netTaxableIncomeAfterDeductions_NR]", newTaxRegimeInfo.NetTaxableIncomeAfterDeductions)
@@ -140,7 +140,7 @@ namespace TaxCalculator2
                 .Replace("[surcharge_NR]", newTaxRegimeInfo.SurchargeOnTax)
                 .Replace("[healthAndEducationCess_NR]", newTaxRegimeInfo.HealthCessAndEducationCess)
                 .Replace("[taxPayableIncludingCess_NR]", newTaxRegimeInfo.TaxPayableIncludingCess)
-                .Replace("[taxReleifUs89_1_NR]", newTaxRegimeInfo.TaxReleifUnderSecion89I)
+                .Replace("[taxReleifUs89_1_NR]", newTaxRegimeInfo.TaxReliefUnderSection89_1)
                 .Replace("[netTaxPayable_NR]", newTaxRegimeInfo.NetTaxPayable)
                 .Replace("[taxAlreadyPaidUptoMonth_NR]", newTaxRegimeInfo.TaxAlreadyPaidUptoMonth)
                 .Replace("[taxAlreadyPaidUptoYear_NR]", newTaxRegimeInfo.TaxAlreadyPaidUptoYear)
