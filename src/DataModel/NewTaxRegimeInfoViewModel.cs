@@ -157,9 +157,7 @@ namespace TaxCalculator2.Models
                 {
                     for (int i = 0; i < taxSlabs.Count - 1; i++)
                     {
-                        decimal taxSlab = taxSlabs[i];
-                        decimal taxAmount = incomeImpact * taxSlab;
-                        taxTotalAmount += taxAmount;
+                        taxTotalAmount += incomeImpact * taxSlabs[i];
                         incomeBase -= incomeImpact;
                     }
                     if (incomeBase > 0)
@@ -167,8 +165,7 @@ namespace TaxCalculator2.Models
                         taxTotalAmount += (incomeBase * taxSlabs[taxSlabs.Count - 1]);
                     }
                 }
-                taxTotalAmount = Math.Round(taxTotalAmount, 2);
-                return taxTotalAmount;
+                return Math.Round(taxTotalAmount, 2);
             }
         }
 

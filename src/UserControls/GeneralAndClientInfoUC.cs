@@ -558,8 +558,8 @@ namespace TaxCalculator2.UserControls
         private void dtpDateOfBirth_ValueChanged( object sender, EventArgs e )
         {
             double age = ( DateTime.Now - dtpDateOfBirth.Value ).TotalDays / 365.0;
-            chkSuperSeniorCitizen.Checked = age >= 80 ? true : false;
-            chkSeniorCitizen.Checked = age >= 60 && age < 80 ? true : false;
+            chkSuperSeniorCitizen.Checked = age >= 80;
+            chkSeniorCitizen.Checked = age >= 60 && age < 80;
         }
 
         private void chkSeniorCitizen_CheckedChanged( object sender, EventArgs e )

@@ -118,7 +118,7 @@ namespace TaxCalculator2
 
         private static string BuildNewTaxRegimeInfo(string htmlTemplate, NewTaxRegimeInfoViewModel newTaxRegimeInfo)
         {
-            string t = htmlTemplate.Replace("[grossIncomeFromSalaryAndAllowance]", newTaxRegimeInfo.GrossIncomeFromSalaryAndAllowance)
+            return htmlTemplate.Replace("[grossIncomeFromSalaryAndAllowance]", newTaxRegimeInfo.GrossIncomeFromSalaryAndAllowance)
                 .Replace("[interestOnFD_NR]", newTaxRegimeInfo.AddInterestOnBankDepositOnFD)
                 .Replace("[interestOnSB_NR]", newTaxRegimeInfo.AddInterestOnBankDepositOnSB)
                 .Replace("[interestOnNSC_NR]", newTaxRegimeInfo.AddAccruedInterestOnNSC)
@@ -146,8 +146,6 @@ namespace TaxCalculator2
                 .Replace("[taxAlreadyPaidUptoYear_NR]", newTaxRegimeInfo.TaxAlreadyPaidUptoYear)
                 .Replace("[taxAlreadyPaidAmount_NR]", newTaxRegimeInfo.TaxAlreadyPaidAmount)
                 .Replace("[taxPayableRefundable_NR]", newTaxRegimeInfo.TaxPayableRefundable);
-
-            return t;
         }
     }
 }
