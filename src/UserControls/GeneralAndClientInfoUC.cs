@@ -557,7 +557,8 @@ namespace TaxCalculator2.UserControls
 
         private void dtpDateOfBirth_ValueChanged( object sender, EventArgs e )
         {
-            double age = ( DateTime.Now - dtpDateOfBirth.Value ).TotalDays / 365.0;
+            int age = DateTime.Today.Year - dtpDateOfBirth.Value.Year;
+            if( dtpDateOfBirth.Value.Date.AddYears( age ) > DateTime.Today ) age--;
             chkSuperSeniorCitizen.Checked = age >= 80;
             chkSeniorCitizen.Checked = age >= 60 && age < 80;
         }
